@@ -1,0 +1,14 @@
+/*
+ * Has the same four string codes as CommonCMBranchBrnRequestVM: division, region, CntrCode and
+ * AcntrCode.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class CommonCMBranchAccntrRequest1VM
+    {
+        public string DivCode { get; set; }
+        public string RegionCode { get; set; }
+        public string CntrCode { get; set; }
+        public string AcntrCode { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+/*
+ * Bundles one driver payment batch: header fields such as pay mode, bank, cheque and login user
+ * are given once, next to a list of voucher entries.
+ */
+using System.Collections.Generic;
+
+namespace EVDARIA.Group.Common.RequestModel
+{
+  public  class DriverPaymentSaveDataRequestVM
+    {
+        public string DivisionCode { get; set; }
+        public string TransType { get; set; }
+        public string ChqNo { get; set; }
+        public string Brn { get; set; }
+        public string LoginUser { get; set; }
+
+        public string PayMode { get; set; }
+        public string BankCode { get; set; }
+        public string BankAcNo { get; set; }
+        public string ChqDate { get; set; }
+
+        /// <summary>
+        /// Stays null unless set; an empty list sends the header with no vouchers.
+        /// </summary>
+        public List<DriverPaymentSaveData> driverPaymentSaveDatas { get; set; }
+
+        public class DriverPaymentSaveData
+        {
+            public string RefId { get; set; }
+            public double VoucherNo { get; set; }
+            public string VoucherDate { get; set; }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Stores a KamName against one CnsNo and its date, along with the division, login branch and
+ * CnorPan.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class EwayBillSaveKamDetails
+    {
+        public string DivisionCode { get; set; }
+        public string LoginBranch { get; set; }
+        public string CnsNo { get; set; }
+        public string CnsDate { get; set; }
+        public string CnorPan { get; set; }
+        public string KamName { get; set; }
+    }
+}

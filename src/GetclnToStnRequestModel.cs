@@ -1,0 +1,15 @@
+/*
+ * Holds five settable string properties with no logic or validation; any property left unset stays
+ * null.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class GetclnToStnRequestModel
+    {
+        public string DIVCODE { get; set; }
+        public string LOGINBRN { get; set; }
+        public string VEHNO { get; set; }
+        public string MODE_TYP { get; set; }
+        public string TYP { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * Holds two string inputs without validation; unassigned ones remain null.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class IOFLHVReportFltBranchListRequestVM
+    {
+        public string DivisionCode { get; set; }
+        public string AcntrCode { get; set; }
+    }
+}

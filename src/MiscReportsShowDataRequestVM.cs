@@ -1,0 +1,18 @@
+/*
+ * Groups the string inputs for a miscellaneous report: RdoOption, a division, a from/to date pair
+ * kept as text, and region, Acntr, Cntr and branch codes.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class MiscReportsShowDataRequestVM
+    {
+        public string RdoOption { get; set; }
+        public string DivisionCode { get; set; }
+        public string FromDate { get; set; }
+        public string ToDate { get; set; }
+        public string RegionCode { get; set; }
+        public string AcntrCode { get; set; }
+        public string CntrCode { get; set; }
+        public string BranchCode { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * Carries eight string fields that name one pickup: division, the login and target branches,
+ * PkpNo, PkpDate, PkpBranch, Puser and MtrNo.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class PickUpSheetPrintingPrintMrnRequestVM
+    {
+        public string DivisionCode { get; set; }
+        public string LoginBranch { get; set; }
+        public string BranchCode { get; set; }
+        public string PkpNo { get; set; }
+        public string PkpDate { get; set; }
+        public string PkpBranch { get; set; }
+        public string Puser { get; set; }
+        public string MtrNo { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * Carries only a division code, as its single string property.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class PodApprovalBillingPodRowBoundRequestVM
+    {
+        public string DivisionCode { get; set; }      
+    }
+}

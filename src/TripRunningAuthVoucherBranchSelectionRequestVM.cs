@@ -1,0 +1,17 @@
+/*
+ * Holds division, login branch, branch, acCntrCode and serviceType strings, where loginBranch and
+ * branchCode are separate fields that may hold different values.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class TripRunningAuthVoucherBranchSelectionRequestVM
+    {
+        public string divisionCode { get; set; }
+        public string loginBranch { get; set; }
+        public string branchCode { get; set; }
+        public string acCntrCode { get; set; }
+        public string serviceType { get; set; }
+
+
+    }
+}

@@ -1,0 +1,14 @@
+/*
+ * Carries the division code, fleet number and branch code, all as strings.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class TripRunningAuthVoucherFleetSelectionRequestVM
+    {
+        public string divisionCode { get; set; }
+
+        public string fleetNumber { get; set; }
+
+        public string branchCode { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+/*
+ * Holds a fuel branch, a division code and from and to cities as four strings.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class TripRunningAuthVoucherFuelBrnDtlRequestVM
+    {
+        public string fuelBranch { get; set; }
+
+        public string divisionCode { get; set; }
+
+        public string fromCity { get; set; }
+
+        public string toCity { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * Bundles eight string fields into one request, among them DivisionCode, Payment_At, basis,
+ * segment, two branch codes and two party codes, with no defaults or checks.
+ */
+namespace EVDARIA.Group.Common.RequestModel
+{
+    public class UOMReqModel
+    {
+        public string DivisionCode { get; set; }
+        public string Payment_At { get; set; }
+        public string bkg_brn { get; set; }
+        public string dly_brn { get; set; }
+        public string cnor_code { get; set; }
+        public string basis { get; set; }
+        public string cnee_code { get; set; }
+        public string segment { get; set; }
+    }
+}
