@@ -24,7 +24,7 @@ namespace EVDARIA.Group.Common.Tests
         [InlineData("")]
         [InlineData("   ")]
         [InlineData("123456789012345678901")]
-        public void ChallanLoadPassesOnlyWhenComplete(string lgnbrn)
+        public void ChallanLoadPassesOnlyWhenComplete(string? lgnbrn)
         {
             var load = new ChallanV1RequestVM.ChallanLoad { DivisionCode = "01", LGNUSR = "U1", LGNBRN = "B1", Flag = "L" };
             Assert.Empty(Validate(load));
