@@ -43,7 +43,7 @@ namespace EVDARIA.Group.Common.RequestModel
         [Required(ErrorMessage = "{0} is required!")]
         public string CASH_CHEQUE { get; set; }
         [Required(ErrorMessage = "{0} is required!")]
-        public double DIESELPAYMENT { get; set; }
+        public double? DIESELPAYMENT { get; set; }
         public double TOTAL_CNSRECEIVED { get; set; }
         public string ROUTENO { get; set; }
         public double TDS { get; set; }

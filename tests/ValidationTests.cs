@@ -36,7 +36,7 @@ namespace EVDARIA.Group.Common.Tests
         [Fact]
         public void TCSCLCheckSaveWithoutBranchCodeReportsItsOwnMessage()
         {
-            var check = new TCSCLCheckSaveRequestModel { TCSNO = "1", TCSDATE = "01/01/2026", CASH_CHEQUE = "C", REGIS_NO = "R", LRY_CHASIS_NO = "X" };
+            var check = new TCSCLCheckSaveRequestModel { TCSNO = "1", TCSDATE = "01/01/2026", CASH_CHEQUE = "C", DIESELPAYMENT = 0, REGIS_NO = "R", LRY_CHASIS_NO = "X" };
 
             Assert.Equal("BRANCH_CODE is required!", Validate(check).Single().ErrorMessage);
         }
